@@ -51,14 +51,13 @@ namespace Models.Tests
         }
 
         [Fact]
-        public void UserDetailedInfo_StoreIdIsStoreTypeAndDisplaysStayApart()
+        public void UserDetailedInfo_StoreIdStoreTypeAndDisplaysStayApart()
         {
             UserDetailedInfo detail = new UserDetailedInfo();
             detail.StoreType = 4;
             detail.StoreID = 11;
-            Assert.Equal(11, detail.StoreType);
-            detail.StoreType = 5;
-            Assert.Equal(5, detail.StoreID);
+            Assert.Equal(4, detail.StoreType);
+            Assert.Equal(11, detail.StoreID);
 
             detail.Dispay = 1;
             detail.DisPlay = 2;

@@ -4,7 +4,7 @@ namespace EvriZa.AlraRios
 {
     /// <summary>
     /// This record holds store profile fields and user account fields together. No member derives
-    /// any value from another except the StoreID and StoreType pair.
+    /// any value from another.
     /// </summary>
     public class UserDetailedInfo
     {
@@ -12,6 +12,7 @@ namespace EvriZa.AlraRios
         private string _UserNumber;
         private string _StoreName;
         private int _StoreType;
+        private int _StoreID;
         private string _ContactMobile;
         private string _ContacLandline;
         private string _StoreAddress;
@@ -69,10 +70,9 @@ namespace EvriZa.AlraRios
         public string StoreName { get { return _StoreName; } set { _StoreName = value; } }
         public int StoreType { get { return _StoreType; } set { _StoreType = value; } }
         /// <summary>
-        /// StoreID reads and writes the same field as StoreType, so setting either one changes
-        /// both, and the last assignment wins.
+        /// StoreID has its own field, so StoreID and StoreType can hold different values.
         /// </summary>
-        public int StoreID { get { return _StoreType; } set { _StoreType = value; } }
+        public int StoreID { get { return _StoreID; } set { _StoreID = value; } }
         public string ContactMobile { get { return _ContactMobile; } set { _ContactMobile = value; } }
         public string ContacLandline { get { return _ContacLandline; } set { _ContacLandline = value; } }
         public string StoreAddress { get { return _StoreAddress; } set { _StoreAddress = value; } }

@@ -37,7 +37,7 @@ namespace EvriZa.AlraRios
         private string _StoreName;
         private int _StoreType;
         /// <summary>
-        /// Unlike UserDetailedInfo, StoreID here has its own field, so StoreID and StoreType can
+        /// As in UserDetailedInfo, StoreID here has its own field, so StoreID and StoreType can
         /// hold different values.
         /// </summary>
         private int _StoreID;
