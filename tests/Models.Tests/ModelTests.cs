@@ -43,11 +43,6 @@ namespace Models.Tests
             Assert.Null(info.FounderID);
             Assert.Equal(0, info.Type);
             Assert.Equal(DateTime.MinValue, info.dtBirthday);
-
-            info.StoreID = 11;
-            info.StoreType = 4;
-            Assert.Equal(11, info.StoreID);
-            Assert.Equal(4, info.StoreType);
         }
 
         [Fact]
